@@ -40,4 +40,22 @@ namespace MySQL.GUI.Workbench.Plugins.Wb
     }
   }
 
+
+  public class WBPluginUpdaterPages : TabControl
+  {
+    public WBPluginUpdaterPages(WizardPlugin Wizard)
+    {
+      TabPages.Add(Wizard.Text);
+    }
+  }
+
+
+  public class WBPluginAddonManagerPages : TabControl
+  {
+    public WBPluginAddonManagerPages(WizardPlugin Wizard)
+    {
+      TabPages.Add(Wizard.Text);
+    }
+  }
+
 }
